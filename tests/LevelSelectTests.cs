@@ -8,7 +8,6 @@ public class LevelSelectTests
     static tombol Level(int lev)
     {
         var button = new tombol { lev = lev, levSel = "level" + lev, image_up = up, image_down = down, image_lock = locked };
-        button.Main();
         button.Start();
         return button;
     }

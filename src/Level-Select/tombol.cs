@@ -13,6 +13,7 @@ public class tombol : MonoBehaviour
     // Use this for initialization
     public virtual void Start()
     {
+        Main();
         if (((lev == 1) || (selesai == 1)))
         {
             guiTexture.texture = image_up;
